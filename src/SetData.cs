@@ -4,7 +4,153 @@ namespace SolmeVo.DataSource {
     
     
     public partial class SetData : global::System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ICC_GLLGRowChangeEventHandler(object sender, ICC_GLLGRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ICC_LOGRowChangeEventHandler(object sender, ICC_LOGRowChangeEvent e);
+        
         public partial class ICC_GLLGDataTable : global::System.Data.TypedTableBase<ICC_GLLGRow> {
+            
+            private global::System.Data.DataColumn columnICCGLDAT;
+            
+            private global::System.Data.DataColumn columnICCGLMANDANT;
+            
+            private global::System.Data.DataColumn columnICCGLPARTIE;
+            
+            private global::System.Data.DataColumn columnICCGLPARTIEKZ;
+            
+            private global::System.Data.DataColumn columnICCGLLO;
+            
+            private global::System.Data.DataColumn columnICCGLLB;
+            
+            private global::System.Data.DataColumn columnICCGLLP;
+            
+            private global::System.Data.DataColumn columnICCGLLBEH;
+            
+            private global::System.Data.DataColumn columnICCGLLBEHI;
+            
+            private global::System.Data.DataColumn columnICCGLBSTKG;
+            
+            private global::System.Data.DataColumn columnICCGLBSTKA;
+            
+            private global::System.Data.DataColumn columnICCGLBSTSP;
+            
+            private global::System.Data.DataColumn columnICCGLBSTNET;
+            
+            private global::System.Data.DataColumn columnICCGLTARA;
+            
+            private global::System.Data.DataColumn columnICCGLHUELGEW;
+            
+            private global::System.Data.DataColumn columnICCGLENTDAT;
+            
+            private global::System.Data.DataColumn columnICCGLENTZEIT;
+            
+            private global::System.Data.DataColumn columnICCGLBEM;
+            
+            private global::System.Data.DataColumn columnICCGLAENDZL;
+            
+            private global::System.Data.DataColumn columnICCGLAUFBKZ;
+            
+            private global::System.Data.DataColumn columnICCGLTEILNR;
+            
+            private global::System.Data.DataColumn columnICCGLABZUGKZ1;
+            
+            private global::System.Data.DataColumn columnICCGLABZUGKZ2;
+            
+            private global::System.Data.DataColumn columnICCGLABZUGKZ3;
+            
+            private global::System.Data.DataColumn columnICCGLABZUGKZ4;
+            
+            private global::System.Data.DataColumn columnICCGLINVDAT;
+            
+            private global::System.Data.DataColumn columnICCGLHUELTYP;
+            
+            private global::System.Data.DataColumn columnICCGLLAENGE;
+            
+            private global::System.Data.DataColumn columnICCGLAUFMSL;
+            
+            private global::System.Data.DataColumn columnICCGLSPSTA;
+            
+            private global::System.Data.DataColumn columnICCGLSPGRD;
+            
+            private global::System.Data.DataColumn columnICCGLSPDAT;
+            
+            private global::System.Data.DataColumn columnICCGLPSTART;
+            
+            private global::System.Data.DataColumn columnICCGLPACKNR;
+            
+            private global::System.Data.DataColumn columnICCGLURLB;
+            
+            private global::System.Data.DataColumn columnICCGLURLP;
+            
+            private global::System.Data.DataColumn columnICCGLURAKZ;
+            
+            private global::System.Data.DataColumn columnICCGLZUSTAND;
+            
+            private global::System.Data.DataColumn columnICCGLUBDAT;
+            
+            private global::System.Data.DataColumn columnICCGLUBZEIT;
+            
+            private global::System.Data.DataColumn columnICCGLOWNER;
+            
+            private global::System.Data.DataColumn columnICCGLINVOICE;
+            
+            private global::System.Data.DataColumn columnICCGLINVOICEPOS;
+            
+            private global::System.Data.DataColumn columnICCGLPRODLO;
+            
+            private global::System.Data.DataColumn columnICCGLPRODDAT;
+            
+            private global::System.Data.DataColumn columnICCGLKOND;
+            
+            private global::System.Data.DataColumn columnICCGLTEXTSL;
+            
+            private global::System.Data.DataColumn columnICCGLCARRIER;
+            
+            private global::System.Data.DataColumn columnICCGLCARRPOS;
+            
+            private global::System.Data.DataColumn columnICCGLCARRNOPA;
+            
+            private global::System.Data.DataColumn columnICCGLURLAND;
+            
+            private global::System.Data.DataColumn columnICCGLVERZKZ;
+            
+            private global::System.Data.DataColumn columnICCGLMNRKRS;
+            
+            private global::System.Data.DataColumn columnICCGLMLFDNR;
+            
+            private global::System.Data.DataColumn columnICCGLMPOS;
+            
+            private global::System.Data.DataColumn columnICCGLSCHICHT;
+            
+            private global::System.Data.DataColumn columnICCGLKONDKZ;
+            
+            private global::System.Data.DataColumn columnICCGLIKOND;
+            
+            private global::System.Data.DataColumn columnICCGLFILLER1;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ICC_GLLGDataTable() {
+                this.TableName = "ICC_GLLG";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ICC_GLLGRowChangeEventHandler ICC_GLLGRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ICC_GLLGRowChangeEventHandler ICC_GLLGRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ICC_GLLGRowChangeEventHandler ICC_GLLGRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ICC_GLLGRowChangeEventHandler ICC_GLLGRowDeleted;
+            
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -523,6 +669,120 @@ namespace SolmeVo.DataSource {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event ICC_LOGRowChangeEventHandler ICC_LOGRowChanging;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnICCLOGID = base.Columns["ICCLOGID"];
+                this.columnICCTABLENAME = base.Columns["ICCTABLENAME"];
+                this.columnICCSTARTTIME = base.Columns["ICCSTARTTIME"];
+                this.columnICCENDTIME = base.Columns["ICCENDTIME"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnICCLOGID = new global::System.Data.DataColumn("ICCLOGID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICCLOGID);
+                this.columnICCTABLENAME = new global::System.Data.DataColumn("ICCTABLENAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICCTABLENAME);
+                this.columnICCSTARTTIME = new global::System.Data.DataColumn("ICCSTARTTIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICCSTARTTIME);
+                this.columnICCENDTIME = new global::System.Data.DataColumn("ICCENDTIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICCENDTIME);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ICC_GLLGRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ICC_GLLGRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ICC_LOGRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ICC_LOGRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ICC_GLLGRowChangeEvent : global::System.EventArgs {
+            
+            private ICC_GLLGRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ICC_GLLGRowChangeEvent(ICC_GLLGRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ICC_GLLGRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ICC_LOGRowChangeEvent : global::System.EventArgs {
+            
+            private ICC_LOGRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ICC_LOGRowChangeEvent(ICC_LOGRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ICC_LOGRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }
