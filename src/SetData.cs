@@ -4,12 +4,42 @@ namespace SolmeVo.DataSource {
     
     
     public partial class SetData : global::System.Data.DataSet {
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public SetData() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "SetData";
+            base.Tables.Add(new ICC_GLLGDataTable());
+            base.Tables.Add(new ICC_LOGDataTable());
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            // The schema of the whole data set, as WriteXmlSchema writes it, read back as an XmlSchema.
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public delegate void ICC_GLLGRowChangeEventHandler(object sender, ICC_GLLGRowChangeEvent e);
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public delegate void ICC_LOGRowChangeEventHandler(object sender, ICC_LOGRowChangeEvent e);
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ICC_GLLGDataTable : global::System.Data.TypedTableBase<ICC_GLLGRow> {
             
             private global::System.Data.DataColumn columnICCGLDAT;
@@ -690,6 +720,20 @@ namespace SolmeVo.DataSource {
                 base.Columns.Add(this.columnICCSTARTTIME);
                 this.columnICCENDTIME = new global::System.Data.DataColumn("ICCENDTIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnICCENDTIME);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                // The schema is the stock ledger's but for the name of the typed table class.
+                global::System.Xml.Schema.XmlSchemaComplexType type = ICC_GLLGDataTable.GetTypedTableSchema(xs);
+                for (int i = 0; (i < type.Attributes.Count); i = (i + 1)) {
+                    global::System.Xml.Schema.XmlSchemaAttribute attribute = ((global::System.Xml.Schema.XmlSchemaAttribute)(type.Attributes[i]));
+                    if ((attribute.Name == "tableTypeName")) {
+                        attribute.FixedValue = "ICC_LOGDataTable";
+                    }
+                }
+                return type;
             }
         }
         

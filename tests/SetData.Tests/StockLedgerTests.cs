@@ -9,7 +9,7 @@ namespace SolmeVo.DataSource.Tests {
 
         [Fact]
         public void NewRowIsTypedAndItsValuesReadBack() {
-            var table = new SetData.ICC_GLLGDataTable();
+            var table = (SetData.ICC_GLLGDataTable)new SetData().Tables["ICC_GLLG"];
             SetData.ICC_GLLGRow row = table.NewICC_GLLGRow();
             Assert.Equal(DataRowState.Detached, row.RowState);
             row["ICCGLMANDANT"] = "01";
@@ -27,7 +27,7 @@ namespace SolmeVo.DataSource.Tests {
 
         [Fact]
         public void AddAndDeleteRaiseTheTypedEvents() {
-            var table = new SetData.ICC_GLLGDataTable();
+            var table = (SetData.ICC_GLLGDataTable)new SetData().Tables["ICC_GLLG"];
             var seen = new List<string>();
             SetData.ICC_GLLGRow row = table.NewICC_GLLGRow();
             SetData.ICC_GLLGRowChangeEventHandler log(string name) => (sender, e) => {
@@ -48,7 +48,7 @@ namespace SolmeVo.DataSource.Tests {
 
         [Fact]
         public void AHandlerThatThrowsInChangingCancelsTheAdd() {
-            var table = new SetData.ICC_GLLGDataTable();
+            var table = (SetData.ICC_GLLGDataTable)new SetData().Tables["ICC_GLLG"];
             table.ICC_GLLGRowChanging += (sender, e) => throw new InvalidOperationException("refused");
             SetData.ICC_GLLGRow row = table.NewICC_GLLGRow();
 
@@ -58,7 +58,7 @@ namespace SolmeVo.DataSource.Tests {
 
         [Fact]
         public void RemoveDetachesTheRowAndLeavesNoDeletedRow() {
-            var table = new SetData.ICC_GLLGDataTable();
+            var table = (SetData.ICC_GLLGDataTable)new SetData().Tables["ICC_GLLG"];
             SetData.ICC_GLLGRow removed = table.NewICC_GLLGRow();
             table.Rows.Add(removed);
             table.AcceptChanges();
